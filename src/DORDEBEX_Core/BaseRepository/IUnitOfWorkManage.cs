@@ -1,0 +1,8 @@
+using LinqToDB;
+
+namespace DORDEBEX_Core.BaseRepository
+{
+    public interface IUnitOfWorkManage : IDataContext
+    {
+    }
+}
