@@ -1,5 +1,4 @@
 using DORDEBEX_IRecordRepository;
-using ValtaVex;
 
 namespace ValtaVex
 {
