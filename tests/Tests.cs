@@ -17,8 +17,9 @@ public class RecordRepositoryTests
         var locations = records.LocationStatusChangeRecordRepository;
         locations.Add(new Dt_LocationStatusChangeRecord { LocationCode = "A" });
         locations.Add(new Dt_LocationStatusChangeRecord { LocationCode = "B", AfterStatus = 2 });
-        records.StockQuantityChangeRecordRepository.Add(new Dt_StockQuantityChangeRecord { MaterialCode = "M", AfterQuantity = 3.25m });
+        var stocks = records.StockQuantityChangeRecordRepository;
+        stocks.Add(new Dt_StockQuantityChangeRecord { MaterialCode = "M", AfterQuantity = 3.25m });
         Assert.Equal(2, Assert.Single(locations.Query(r => r.LocationCode == "B")).AfterStatus);
-        Assert.Equal(3.25m, Assert.Single(records.StockQuantityChangeRecordRepository.Query(r => r.MaterialCode == "M")).AfterQuantity);
+        Assert.Equal(3.25m, Assert.Single(stocks.Query(r => r.MaterialCode == "M")).AfterQuantity);
     }
 }
